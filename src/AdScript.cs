@@ -20,8 +20,6 @@ public class AdScript : MonoBehaviour {
     {
 
         interstitial = new InterstitialAd (adID_int);
-
-        interstitial = new InterstitialAd (adID_int);
         loadabnnerad ();
 
         loadintersialad ();
@@ -37,6 +35,7 @@ public class AdScript : MonoBehaviour {
         }
         else
         {
+            interstitial.Destroy();
             Destroy(gameObject);
         }
     }
@@ -75,8 +74,8 @@ public class AdScript : MonoBehaviour {
 
     public void destroybannerad()
     {
-        // Valid only after showBannerAd has run; until then bannerAd is null.
-        bannerAd.Hide ();
-        bannerAd.Destroy ();
+        bannerAd?.Hide ();
+        bannerAd?.Destroy ();
+        bannerAd = null;
     }
 }

@@ -28,6 +28,7 @@ public class Ad
 {
     protected string name;
     public void LoadAd(AdRequest request) => WriteLine(name + " loaded, " + request.testDevices);
+    public void Destroy() => WriteLine(name + " destroyed");
 }
 
 public class InterstitialAd : Ad
@@ -46,5 +47,4 @@ public class BannerView : Ad
 {
     public BannerView(string adUnitId, AdSize size, AdPosition position) => name = $"banner {adUnitId} {size} at {position}";
     public void Hide() => WriteLine(name + " hidden");
-    public void Destroy() => WriteLine(name + " destroyed");
 }

@@ -19,12 +19,16 @@ public class MainScreenTests
     public void ScreenUnpausesAndTurns() => Assert.Contains("time scale 1, angle after 1.95 s: 195\n", story);
 
     [Fact]
-    public void MusicStays() => Assert.Contains("music kept True, copies destroyed True True", story);
+    public void MusicStays() => Assert.Contains("destroyed\nmusic kept True, copies destroyed True True", story);
 
     [Fact]
     public void AdsAtStart() =>
-        Assert.Matches(@"^.*\n.* loaded, test devices Simulator YOUR_TEST_DEVICE_ID\n(.*\n){3}banner \w+ SmartBanner at Bottom loaded.*\ni", story);
+        Assert.Matches(@"^.*\n.* loaded, test devices Simulator YOUR_TEST_DEVICE_ID\n(.*\n){4}banner \w+ SmartBanner at Bottom loaded.*\ni", story);
 
     [Fact]
-    public void ButtonsShowAndDestroy() => Assert.Matches(@"shown and closed\n.* hidden\n.* destroyed\n$", story);
+    public void ButtonsShowAndDestroy()
+    {
+        new AdScript().destroybannerad();
+        Assert.Matches(@"shown and closed\n.* hidden\n.* destroyed\n$", story);
+    }
 }

@@ -20,7 +20,7 @@ public class AdScript : MonoBehaviour {
     {
 
         interstitial = new InterstitialAd (adID_int);
-        loadabnnerad ();
+        loadbannerad ();
 
         loadintersialad ();
 
@@ -40,7 +40,7 @@ public class AdScript : MonoBehaviour {
         }
     }
 
-    public void loadabnnerad()
+    public void loadbannerad()
     {
         request = new AdRequest.Builder ().AddTestDevice (AdRequest.TestDeviceSimulator).AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();
 
